@@ -1,0 +1,10 @@
+namespace MileTra.Model.EfCore.SwimSeas
+{
+    public class TelephoneAddress
+    {
+        public int PartyId { get; set; }
+        public int TelephoneId { get; set; }
+        public string Telephone { get; set; }
+        public int TlphnTypId { get; set; }
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.SwimSeas
+{
+    public class TelephoneType
+    {
+        public int TlphnTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<Telephone> Telephone { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System;
+using System.Collections.Generic;
+using System.ServiceModel;
+
+using SEAS.Interfaces.DataContracts;
+
+namespace SEAS.Interfaces.ServiceContracts
+{
+    [ServiceContract()]
+    [Obsolete("This is not currently used", true)]
+    public interface ISEASFacilitySubstances
+    {
+        [OperationContract()]
+        List<SubstancesDTO> SearchSubstance(Credentials SEASCredentials, int InstrumentId);
+    }
+}

@@ -1,0 +1,13 @@
+using System.ServiceModel;
+
+using SEAS.Interfaces.DataContracts;
+
+namespace SEAS.Interfaces.ServiceContracts
+{
+    [ServiceContract()]
+    public interface ISEASLog
+    {
+        [OperationContract()]
+        void LogIssue(Credentials SEASCredentials, IssueData issue);
+    }
+}

@@ -1,0 +1,9 @@
+namespace SEAS.Interfaces.DataContracts
+{
+    public enum RecoverAccountResponse
+    {
+        RecoverOneUser = 1,
+        CreateNewProfile = 2,
+        RecoverMultiUser = 3
+    }
+}

@@ -1,0 +1,17 @@
+namespace SEAS.Interfaces.Model
+{
+    public enum SEASTypeErrorMsg
+    {
+        MustHave, 
+
+        InvalidFormatSuggest,
+
+        InvalidValue,
+
+        ValueTooLow,
+
+        ValueTooHigh,
+
+        InvalidCast
+    }
+}

@@ -1,0 +1,13 @@
+namespace SEAS.Interfaces.ServiceContracts
+{
+    public enum ChildEntityTreeFilter
+    {
+        UserContacts = 1,
+
+        ParentOrg = 2,
+
+        Facilities = 4,
+
+        Stacks = 4+8
+    }
+}

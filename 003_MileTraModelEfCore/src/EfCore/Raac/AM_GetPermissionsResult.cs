@@ -1,0 +1,9 @@
+#nullable disable
+
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public class AM_GetPermissionsResult
+    {
+        public string UserDetails { get; set; }
+    }
+}

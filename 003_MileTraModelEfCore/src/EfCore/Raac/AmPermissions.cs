@@ -1,0 +1,19 @@
+using System;
+
+#nullable disable
+
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public class AmPermissions
+    {
+        public AmPermissions()
+        {
+        }
+
+        public int? IndividualId { get; set; }
+        public string Namespace { get; set; }
+        public string RoleName { get; set; }
+        public string RoleDetails { get; set; }
+        public DateTime EffectiveDate { get; set; }
+    }
+}

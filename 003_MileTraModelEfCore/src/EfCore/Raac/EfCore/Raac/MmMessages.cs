@@ -1,0 +1,30 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class MmMessages
+    {
+        public MmMessages()
+        {
+            MmMessageQueue = new HashSet<MmMessageQueue>();
+        }
+
+        public int MessageId { get; set; }
+        public string SummaryEn { get; set; }
+        public string SummaryFr { get; set; }
+        public string ContentEn { get; set; }
+        public string ContentFr { get; set; }
+        public string ToAddresses { get; set; }
+        public string CcAddresses { get; set; }
+        public string BccAddresses { get; set; }
+        public DateTime ValidFrom { get; set; }
+        public DateTime? ValidUntil { get; set; }
+        public DateTime Created { get; set; }
+        public DateTime? IsRead { get; set; }
+        public string ProgramKey { get; set; }
+
+        public virtual RbacProgramApplicationMapping ProgramKeyNavigation { get; set; }
+        public virtual ICollection<MmMessageQueue> MmMessageQueue { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class OutOfBandKey
+    {
+        public OutOfBandKey()
+        {
+            Request = new HashSet<Request>();
+        }
+
+        public int OutOfBandKeyId { get; set; }
+        public string AuthorizationKey { get; set; }
+        public string BenefactorIdName { get; set; }
+        public string BeneficiaryIdName { get; set; }
+        public string DetailXmlpackage { get; set; }
+        public DateTime EffectiveDate { get; set; }
+        public DateTime? ExpiryDate { get; set; }
+        public string RbacRoleKeyCode { get; set; }
+
+        public virtual RbacRole RbacRoleKeyCodeNavigation { get; set; }
+        public virtual ICollection<Request> Request { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class RbacRoleGranting
+    {
+        public int RbacRoleGrantingId { get; set; }
+        public string CanGrantRbacRoleKeyCode { get; set; }
+        public string HasRbacRoleKeyCode { get; set; }
+
+        public virtual RbacRole CanGrantRbacRoleKeyCodeNavigation { get; set; }
+        public virtual RbacRole HasRbacRoleKeyCodeNavigation { get; set; }
+    }
+}

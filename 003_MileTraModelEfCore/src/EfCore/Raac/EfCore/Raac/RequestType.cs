@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class RequestType
+    {
+        public RequestType()
+        {
+            Request = new HashSet<Request>();
+        }
+
+        public int RqstTypId { get; set; }
+        public string EnCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrCd { get; set; }
+        public string FrNm { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public string EnShrtDscrptn { get; set; }
+
+        public virtual ICollection<Request> Request { get; set; }
+    }
+}

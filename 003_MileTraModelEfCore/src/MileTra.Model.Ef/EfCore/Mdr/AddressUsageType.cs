@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.Mdr
+{
+    public partial class AddressUsageType
+    {
+        public AddressUsageType()
+        {
+            PartyAddress = new HashSet<PartyAddress>();
+            PhysicalAssetLocation = new HashSet<PhysicalAssetLocation>();
+        }
+
+        public int AddrssUsgTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<PartyAddress> PartyAddress { get; set; }
+        public virtual ICollection<PhysicalAssetLocation> PhysicalAssetLocation { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class RoleAttribute
+    {
+        public string AttributeType { get; set; }
+        public int IsRequired { get; set; }
+        public int? Sort { get; set; }
+        public string RoleCode { get; set; }
+    }
+}

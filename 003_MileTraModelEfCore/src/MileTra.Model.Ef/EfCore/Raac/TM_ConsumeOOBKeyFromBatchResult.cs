@@ -1,0 +1,6 @@
+namespace MileTra.Model.EfCore.EfCore.Raac
+{
+    public partial class TM_ConsumeOOBKeyFromBatchResult
+    {
+    }
+}

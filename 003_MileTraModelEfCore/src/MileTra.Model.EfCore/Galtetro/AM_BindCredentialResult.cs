@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace MileTra.Model.EfCore.Galtetro
+{
+    public class AM_BindCredentialResult
+    {
+    }
+}

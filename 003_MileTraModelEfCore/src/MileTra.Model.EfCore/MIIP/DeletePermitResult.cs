@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace MileTra.Model.EfCore.Mdr
+{
+    public partial class DeletePermitResult
+    {
+    }
+}

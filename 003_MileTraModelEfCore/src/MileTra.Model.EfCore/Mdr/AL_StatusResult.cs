@@ -1,0 +1,8 @@
+namespace MileTra.Model.EfCore.Mdr
+{
+    public class AL_StatusResult
+    {
+        public string CodeName { get; set; }
+        public string Definition { get; set; }
+    }
+}

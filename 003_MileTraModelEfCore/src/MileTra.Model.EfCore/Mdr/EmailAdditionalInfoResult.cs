@@ -1,0 +1,7 @@
+namespace MileTra.Model.EfCore.Mdr
+{
+    public class EmailAdditionalInfoResult
+    {
+        public string SentStatus { get; set; }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+
+#nullable disable
+
+namespace MileTra.Model.EfCore.Mdr
+{
+    public partial class ExternalIdentifierType
+    {
+        public ExternalIdentifierType()
+        {
+            ExternalPartyIdentifier = new HashSet<ExternalPartyIdentifier>();
+            ExternalPhysicalAssetIdentifier = new HashSet<ExternalPhysicalAssetIdentifier>();
+        }
+
+        public int ExtrnlIdTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<ExternalPartyIdentifier> ExternalPartyIdentifier { get; set; }
+        public virtual ICollection<ExternalPhysicalAssetIdentifier> ExternalPhysicalAssetIdentifier { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace MileTra.Model.EfCore.Mdr
+{
+    public partial class GetNAICSDetailsResult
+    {
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.EfCore.Mdr
+{
+    public partial class GovernmentOrganisationType
+    {
+        public GovernmentOrganisationType()
+        {
+            Organisation = new HashSet<Organisation>();
+        }
+
+        public int GovtOrgnstnTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<Organisation> Organisation { get; set; }
+    }
+}

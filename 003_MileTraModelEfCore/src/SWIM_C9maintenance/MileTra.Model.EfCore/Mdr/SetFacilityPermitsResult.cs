@@ -1,0 +1,11 @@
+#nullable disable
+
+namespace MileTra.Model.EfCore.Mdr
+{
+    /// <summary>
+    ///  Model object used to support the mapping of the stored procedure "SetFacilityPermits"
+    /// </summary>
+    public partial class SetFacilityPermitsResult
+    {
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace MileTra.Model.Mdr
+{
+    public class AddressUsageType
+    {
+        public AddressUsageType()
+        {
+            PartyAddress = new HashSet<PartyAddress>();
+            PhysicalAssetLocation = new HashSet<PhysicalAssetLocation>();
+        }
+
+        [Key]
+        public int AddrssUsgTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<PartyAddress> PartyAddress { get; set; }
+        public virtual ICollection<PhysicalAssetLocation> PhysicalAssetLocation { get; set; }
+    }
+}

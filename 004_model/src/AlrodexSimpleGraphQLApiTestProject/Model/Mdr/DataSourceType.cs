@@ -1,0 +1,27 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace MileTra.Model.Mdr
+{
+    public class DataSourceType
+    {
+        public DataSourceType()
+        {
+            IndustryClassification = new HashSet<IndustryClassification>();
+        }
+
+        [Key]
+        public int DataSrcTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<IndustryClassification> IndustryClassification { get; set; }
+    }
+}

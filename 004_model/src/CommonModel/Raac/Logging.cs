@@ -1,0 +1,13 @@
+using System;
+
+namespace MileTra.Model.Raac
+{
+    public class Logging
+    {
+        public int Id { get; set; }
+        public DateTime CreationTime { get; set; }
+        public int Severity { get; set; }
+        public string Info { get; set; }
+        public Guid? ProcessId { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace MileTra.Model.Raac
+{
+    public class LookupValue
+    {
+        public int TypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace MileTra.Model.Galtetro
+{
+    public class AM_BindCredentialResult
+    {
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace MileTra.Model.Mdr
+{
+    public partial class DeprecateCountrySubdivisionTypeTest
+    {
+        public int CntrySbdvsnTypId { get; set; }
+        public int CntryTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual DeprecateCountryTypeTest CntryTyp { get; set; }
+    }
+}

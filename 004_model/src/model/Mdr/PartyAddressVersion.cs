@@ -1,0 +1,20 @@
+using System;
+
+namespace MileTra.Model.Mdr
+{
+    public partial class PartyAddressVersion
+    {
+        public int LctnAddrssId { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+        public DateTime MdfdDttm { get; set; }
+        public string MdfdUsrId { get; set; }
+        [System.ComponentModel.DataAnnotations.KeyAttribute]
+        public int PrtyAddrssVrsnId { get; set; }
+        public int AddrssUsgTypId { get; set; }
+        public int PrtyAddrssId { get; set; }
+        public int? PrtyId { get; set; }
+
+        public virtual PartyAddress PrtyAddrss { get; set; }
+    }
+}

@@ -1,0 +1,8 @@
+#nullable disable
+
+namespace MileTra.Model.Mdr
+{
+    public class SEASLookupResult
+    {
+    }
+}

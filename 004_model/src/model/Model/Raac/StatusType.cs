@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+
+namespace MileTra.Model.Raac
+{
+    public class StatusType
+    {
+        public StatusType()
+        {
+            Request = new HashSet<Request>();
+        }
+
+        public int SttsTypId { get; set; }
+        public string EnCd { get; set; }
+        public string FrCd { get; set; }
+        public string EnNm { get; set; }
+        public string FrNm { get; set; }
+        public string EnShrtDscrptn { get; set; }
+        public string FrShrtDscrptn { get; set; }
+        public DateTime EffctvDt { get; set; }
+        public DateTime? ExpryDt { get; set; }
+
+        public virtual ICollection<Request> Request { get; set; }
+    }
+}
