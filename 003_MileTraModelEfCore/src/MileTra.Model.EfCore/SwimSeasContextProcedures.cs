@@ -1,3 +1,5 @@
+using MileTra.Model.EfCore.EfCore.Raac;
+using MileTra.Model.EfCore.Mdr;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using System;

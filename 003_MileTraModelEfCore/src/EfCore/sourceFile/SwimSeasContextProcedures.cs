@@ -1,3 +1,6 @@
+using MileTra.Model.EfCore.EfCore.Raac;
+using MileTra.Model.EfCore.Mdr;
+using AL_StatusResult = MileTra.Model.EfCore.EfCore.Raac.AL_StatusResult;
 using System;
 using System.Data;
 using System.Collections.Generic;

@@ -1,3 +1,5 @@
+using MileTra.Model.EfCore.EfCore.Raac;
+using MileTra.Model.EfCore.Mdr;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -2,7 +2,7 @@ using System;
 
 namespace MileTra.Model.EfCore.Mdr
 {
-    public class GetExternalIdentifierByEntityResult
+    public partial class GetExternalIdentifierByEntityResult
     {
         public DateTime EnumCalendarDate { get; set; }
         public string Code { get; set; }

@@ -1,3 +1,4 @@
+using MileTra.Model.EfCore.Mdr;
 using System;
 using System.Collections.Generic;
 

@@ -1,3 +1,5 @@
+using MileTra.Model.EfCore.EfCore.Raac;
+using MileTra.Model.EfCore.Mdr;
 namespace MileTra.Model.EfCore.SwimSeas
 {
     using System;

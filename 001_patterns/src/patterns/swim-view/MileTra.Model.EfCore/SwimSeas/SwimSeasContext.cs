@@ -2,7 +2,7 @@ using Microsoft.EntityFrameworkCore;
 
 namespace MileTra.Model.EfCore.SwimSeas
 {
-    public class SwimSeasContext : DbContext
+    public partial class SwimSeasContext : DbContext
     {
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {

@@ -1,0 +1,6 @@
+namespace MileTra.Model.EfCore.SwimSeas
+{
+    public class OutputParameter<TValue> : Mdr.OutputParameter<TValue>
+    {
+    }
+}
