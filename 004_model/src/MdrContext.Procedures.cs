@@ -8,6 +8,7 @@ namespace MileTra.Model.Mdr
     using System.Threading.Tasks;
     using Microsoft.EntityFrameworkCore;
     using MileTra.Model.Mdr;
+    using MileTra.Model.EfCore.Mdr;
 
     public partial class MdrContextProcedures
     {

@@ -1,5 +1,4 @@
 using Microsoft.EntityFrameworkCore;
-using MileTra.Tool;
 
 
 namespace MileTra.Model.Mdr

@@ -3,6 +3,7 @@ using Microsoft.EntityFrameworkCore;
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.Galtetro;
 
 namespace MileTra.Model.Galtetro
 {

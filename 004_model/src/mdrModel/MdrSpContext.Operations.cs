@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

@@ -7,6 +7,7 @@ namespace MileTra.Model.Mdr
     using Microsoft.Data.SqlClient;
     using Microsoft.EntityFrameworkCore;
     using Microsoft.EntityFrameworkCore.Infrastructure;
+    using MileTra.Model.EfCore.Mdr;
 
     public partial class MdrSpContext : MdrContext
     {

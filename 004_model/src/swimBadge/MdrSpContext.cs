@@ -6,6 +6,7 @@ using System.Collections.Generic;
 
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
+using MileTra.Model.EfCore.Mdr;
 
 
 namespace MileTra.Model.Mdr

@@ -6,6 +6,10 @@ namespace MileTra.Model.EfCore.Mdr
 {
     public partial class MdrContext : DbContext
     {
+        public MdrContext()
+        {
+        }
+
         public MdrContext(DbContextOptions<MdrContext> options)
             : base(options)
         {

@@ -2,6 +2,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
 using System;
 using System.Data;
+using MileTra.Model.EfCore.Mdr;
 
 
 namespace MileTra.Model.Mdr

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Data.SqlClient;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr {
     public partial class MdrContextProcedures {

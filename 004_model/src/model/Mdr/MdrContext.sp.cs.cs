@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Data;
 using System.Linq;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

@@ -4,6 +4,7 @@ using System.Data;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {
@@ -199,9 +200,9 @@ SqlParameter p_FacilityId = new SqlParameter("@FacilityId", FacilityId ?? (objec
             return;
 		}
 		
-		public async Task<List<GetOrganizationDetailedListResult>> GetOrganizationDetailedListAsync(string ListOfPartyId)
+		public async Task<List<MileTra.Model.EfCore.Mdr.GetOrganizationDetailedListResult>> GetOrganizationDetailedListAsync(string ListOfPartyId)
 		{
-            var lst = new List<GetOrganizationDetailedListResult>();
+            var lst = new List<MileTra.Model.EfCore.Mdr.GetOrganizationDetailedListResult>();
             
             try
             {

@@ -1,6 +1,7 @@
 using System;
 using Microsoft.EntityFrameworkCore.Storage;
 using System.Data.Common;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

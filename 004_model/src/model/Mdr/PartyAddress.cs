@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {
@@ -32,51 +33,34 @@ namespace MileTra.Model.Mdr
 
         private DbSet<deprecate_GetOperationScheduleDetailsResult> deprecate_GetOperationScheduleDetails { get; set; }
 
-        private DbSet<deprecate_GetOrganizationByListOfPartyIdResult> deprecate_GetOrganizationByListOfPartyId { get; set; }
 
-        private DbSet<deprecate_GetOrganizationListByIndividualIdResult> deprecate_GetOrganizationListByIndividualId { get; set; }
 
-        private DbSet<deprecate_GetOrganizationListByIndividualId_PITResult> deprecate_GetOrganizationListByIndividualId_PIT { get; set; }
 
-        private DbSet<deprecate_GetOrgInfoFromPermissionXMLResult> deprecate_GetOrgInfoFromPermissionXML { get; set; }
 
         private DbSet<deprecate_GetParentOrgByIdResult> deprecate_GetParentOrgById { get; set; }
 
-        private DbSet<deprecate_GetParentOrgListResult> deprecate_GetParentOrgList { get; set; }
 
-        private DbSet<deprecate_GetParentOrgListByChildIdResult> deprecate_GetParentOrgListByChildId { get; set; }
 
-        private DbSet<deprecate_GetPermitListBYFacilityIDByDateResult> deprecate_GetPermitListBYFacilityIDByDate { get; set; }
 
-        private DbSet<deprecate_GetStackByIDbyDateResult> deprecate_GetStackByIDbyDate { get; set; }
 
-        private DbSet<deprecate_Npri_bulkupdate_Check_KeyFieldsResult> deprecate_Npri_bulkupdate_Check_KeyFields { get; set; }
 
         private DbSet<deprecate_NPRI_BulkUpdate_ContactResult> deprecate_NPRI_BulkUpdate_Contact { get; set; }
 
-        private DbSet<deprecate_NPRI_BulkUpdate_FacilityResult> deprecate_NPRI_BulkUpdate_Facility { get; set; }
 
-        private DbSet<deprecate_NPRI_bulkupdate_Mailing_AddressResult> deprecate_NPRI_bulkupdate_Mailing_Address { get; set; }
 
         private DbSet<deprecate_NPRI_BulkUpdate_OrganizationResult> deprecate_NPRI_BulkUpdate_Organization { get; set; }
 
-        private DbSet<deprecate_NPRI_bulkupdate_Physical_AddressResult> deprecate_NPRI_bulkupdate_Physical_Address { get; set; }
 
-        private DbSet<deprecate_ONGHG_GetOwnershipRelationshipByFacilityIdByDateResult> deprecate_ONGHG_GetOwnershipRelationshipByFacilityIdByDate { get; set; }
 
-        private DbSet<deprecate_SearchfacilitiesByBusinessNameResult> deprecate_SearchfacilitiesByBusinessName { get; set; }
 
         private DbSet<deprecate_SearchOrganizationByBusinessNameResult> deprecate_SearchOrganizationByBusinessName { get; set; }
 
         private DbSet<deprecate_SearchParentOrganizationResult> deprecate_SearchParentOrganization { get; set; }
 
-        private DbSet<deprecate_SetGEOAddress_oldResult> deprecate_SetGEOAddress_old { get; set; }
 
         private DbSet<deprecate_usp_who_SLResult> deprecate_usp_who_SL { get; set; }
 
-        private DbSet<GetFacilityDetailedListResult> GetFacilityDetailedList { get; set; }
 
-        private DbSet<GetFacilityDetailsResult> GetFacilityDetails { get; set; }
 
         private DbSet<GetFacilityEventStatusResult> GetFacilityEventStatus { get; set; }
 
@@ -90,7 +74,7 @@ namespace MileTra.Model.Mdr
 
         private DbSet<GetNaicsCodesBySchemaYearResult> GetNaicsCodesBySchemaYear { get; set; }
 
-        private DbSet<GetOrganizationDetailedListResult> GetOrganizationDetailedList { get; set; }
+        private DbSet<MileTra.Model.EfCore.Mdr.GetOrganizationDetailedListResult> GetOrganizationDetailedList { get; set; }
 
         private DbSet<GetOrganizationDetailsResult> GetOrganizationDetails { get; set; }
 
@@ -123,59 +107,59 @@ namespace MileTra.Model.Mdr
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
-            modelBuilder.Query<AL_StatusResult>().HasNoKey();
-            modelBuilder.Query<deprecate_get_table_xml_structure_oriResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetExternalIdentifierListByFacIDByDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetFacilityListByOrgId_PITResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetFacilityShutdownPeriodListByidBydateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetIndividualByPartyIdResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetIndividualListByFacId_PITResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetIndividualListByOrgId_PITResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetNAICSListByFacIdByDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOperatingScheduleByFacidByDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOperationScheduleDetailsResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOrganizationByListOfPartyIdResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOrganizationListByIndividualIdResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOrganizationListByIndividualId_PITResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetOrgInfoFromPermissionXMLResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetParentOrgByIdResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetParentOrgListResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetParentOrgListByChildIdResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetPermitListBYFacilityIDByDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_GetStackByIDbyDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_Npri_bulkupdate_Check_KeyFieldsResult>().HasNoKey();
-            modelBuilder.Query<deprecate_NPRI_BulkUpdate_ContactResult>().HasNoKey();
-            modelBuilder.Query<deprecate_NPRI_BulkUpdate_FacilityResult>().HasNoKey();
-            modelBuilder.Query<deprecate_NPRI_bulkupdate_Mailing_AddressResult>().HasNoKey();
-            modelBuilder.Query<deprecate_NPRI_BulkUpdate_OrganizationResult>().HasNoKey();
-            modelBuilder.Query<deprecate_NPRI_bulkupdate_Physical_AddressResult>().HasNoKey();
-            modelBuilder.Query<deprecate_ONGHG_GetOwnershipRelationshipByFacilityIdByDateResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SearchfacilitiesByBusinessNameResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SearchOrganizationByBusinessNameResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SearchParentOrganizationResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SetGEOAddress_oldResult>().HasNoKey();
-            modelBuilder.Query<deprecate_usp_who_SLResult>().HasNoKey();
-            modelBuilder.Query<GetFacilityDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetFacilityDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetFacilityEventStatusResult>().HasNoKey();
-            modelBuilder.Query<GetFacListByIdsLimitedResult>().HasNoKey();
-            modelBuilder.Query<GetIndividualDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetIndividualDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetNaicsCodesBySchemaTypeIdResult>().HasNoKey();
-            modelBuilder.Query<GetNaicsCodesBySchemaYearResult>().HasNoKey();
-            modelBuilder.Query<GetOrganizationDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetOrganizationDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetParentOrgDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetParentOrgDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetPermitDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetRelatedOrganizationsByFacIdResult>().HasNoKey();
-            modelBuilder.Query<GetShutDownDetailedListResult>().HasNoKey();
-            modelBuilder.Query<GetStackDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetStackIdentifiersByStackResult>().HasNoKey();
-            modelBuilder.Query<SearchFacilitiesLimitedResult>().HasNoKey();
-            modelBuilder.Query<SearchOrganizationResult>().HasNoKey();
-            modelBuilder.Query<SetFacilityEventStatusResult>().HasNoKey();
-            modelBuilder.Query<SortNAICSResult>().HasNoKey();
+            modelBuilder.Entity<AL_StatusResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_get_table_xml_structure_oriResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetExternalIdentifierListByFacIDByDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetFacilityListByOrgId_PITResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetFacilityShutdownPeriodListByidBydateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetIndividualByPartyIdResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetIndividualListByFacId_PITResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetIndividualListByOrgId_PITResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetNAICSListByFacIdByDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOperatingScheduleByFacidByDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOperationScheduleDetailsResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOrganizationByListOfPartyIdResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOrganizationListByIndividualIdResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOrganizationListByIndividualId_PITResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetOrgInfoFromPermissionXMLResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetParentOrgByIdResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetParentOrgListResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetParentOrgListByChildIdResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetPermitListBYFacilityIDByDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_GetStackByIDbyDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_Npri_bulkupdate_Check_KeyFieldsResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_NPRI_BulkUpdate_ContactResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_NPRI_BulkUpdate_FacilityResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_NPRI_bulkupdate_Mailing_AddressResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_NPRI_BulkUpdate_OrganizationResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_NPRI_bulkupdate_Physical_AddressResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_ONGHG_GetOwnershipRelationshipByFacilityIdByDateResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SearchfacilitiesByBusinessNameResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SearchOrganizationByBusinessNameResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SearchParentOrganizationResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SetGEOAddress_oldResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_usp_who_SLResult>().HasNoKey();
+            modelBuilder.Entity<GetFacilityDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetFacilityDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetFacilityEventStatusResult>().HasNoKey();
+            modelBuilder.Entity<GetFacListByIdsLimitedResult>().HasNoKey();
+            modelBuilder.Entity<GetIndividualDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetIndividualDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetNaicsCodesBySchemaTypeIdResult>().HasNoKey();
+            modelBuilder.Entity<GetNaicsCodesBySchemaYearResult>().HasNoKey();
+            modelBuilder.Entity<MileTra.Model.EfCore.Mdr.GetOrganizationDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetOrganizationDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetParentOrgDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetParentOrgDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetPermitDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetRelatedOrganizationsByFacIdResult>().HasNoKey();
+            modelBuilder.Entity<GetShutDownDetailedListResult>().HasNoKey();
+            modelBuilder.Entity<GetStackDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetStackIdentifiersByStackResult>().HasNoKey();
+            modelBuilder.Entity<SearchFacilitiesLimitedResult>().HasNoKey();
+            modelBuilder.Entity<SearchOrganizationResult>().HasNoKey();
+            modelBuilder.Entity<SetFacilityEventStatusResult>().HasNoKey();
+            modelBuilder.Entity<SortNAICSResult>().HasNoKey();
             base.OnModelCreating(modelBuilder);
         }
 

@@ -6,6 +6,9 @@ using System;
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.EfCore.Raac;
+using GenerateOOBKeyResult = MileTra.Model.Raac.RaacSpContext.GenerateOOBKeyResult;
+using TM_ResolveTicketResult = MileTra.Model.Raac.RaacSpContext.TM_ResolveTicketResult;
 
 namespace MileTra.Model.Raac
 {

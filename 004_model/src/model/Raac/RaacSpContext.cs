@@ -6,27 +6,12 @@ namespace MileTra.Model.Raac
 {
     public partial class RaacSpContext : RaacContext
     {
-        DbSet<AL_StatusResult> AL_Status { get; set; }
-        DbSet<AM_FormatPermissionDetailsResult> AM_FormatPermissionDetails { get; set; }
-        DbSet<AM_GetOOBKeyStatusResult> AM_GetOOBKeyStatus { get; set; }
-        DbSet<AM_GetPermissionsResult> AM_GetPermissions { get; set; }
-        DbSet<AM_GetPermissionSetResult> AM_GetPermissionSet { get; set; }
-        DbSet<AM_GetRoleAttributesResult> AM_GetRoleAttributes { get; set; }
-        DbSet<AM_GetUserByCredentialResult> AM_GetUserByCredential { get; set; }
-        DbSet<AM_GetUsersByRoleResult> AM_GetUsersByRole { get; set; }
         DbSet<AM_InsertRoleResult> AM_InsertRole { get; set; }
         DbSet<AM_LookupKeyResult> AM_LookupKey { get; set; }
         DbSet<BO_GetRegisteredOrganizationsResult> BO_GetRegisteredOrganizations { get; set; }
         DbSet<deprecate_AM_GetOrgsResult> deprecate_AM_GetOrgs { get; set; }
         DbSet<deprecate_AM_GetUserOrgListResult> deprecate_AM_GetUserOrgList { get; set; }
         DbSet<deprecate_BO_GetContactListResult> deprecate_BO_GetContactList { get; set; }
-        DbSet<deprecate_RBAC_GetAttributesByRoleResult> deprecate_RBAC_GetAttributesByRole { get; set; }
-        DbSet<deprecate_RBAC_GetECKeyByKeyResult> deprecate_RBAC_GetECKeyByKey { get; set; }
-        DbSet<deprecate_RBAC_GetIDMRoleByProgramRoleResult> deprecate_RBAC_GetIDMRoleByProgramRole { get; set; }
-        DbSet<deprecate_RBAC_GetListofECKeysResult> deprecate_RBAC_GetListofECKeys { get; set; }
-        DbSet<deprecate_RBAC_GetListofECKeysByBenefactorResult> deprecate_RBAC_GetListofECKeysByBenefactor { get; set; }
-        DbSet<deprecate_RBAC_GetRoleByProgramNullExpiryResult> deprecate_RBAC_GetRoleByProgramNullExpiry { get; set; }
-        DbSet<deprecate_SetFOUserKeyResult> deprecate_SetFOUserKey { get; set; }
         DbSet<deprecate_SetRaacRequestResult> deprecate_SetRaacRequest { get; set; }
         DbSet<deprecate_TM_GetAccessDetailsResult> deprecate_TM_GetAccessDetails { get; set; }
         DbSet<deprecate_VerifyWriteAccessResult> deprecate_VerifyWriteAccess { get; set; }
@@ -47,13 +32,6 @@ namespace MileTra.Model.Raac
         DbSet<MM_GetMessagesResult> MM_GetMessages { get; set; }
         DbSet<MM_GetQueueResult> MM_GetQueue { get; set; }
         DbSet<MM_GetServiceMessageResult> MM_GetServiceMessage { get; set; }
-        DbSet<RBAC_GetRolesResult> RBAC_GetRoles { get; set; }
-        DbSet<SSA_GrantPermissionResult> SSA_GrantPermission { get; set; }
-        DbSet<TM_AssignTicketsResult> TM_AssignTickets { get; set; }
-        DbSet<TM_BatchResolveTicketResult> TM_BatchResolveTicket { get; set; }
-        DbSet<TM_GetTicketResult> TM_GetTicket { get; set; }
-        DbSet<TM_RequestFilteredListResult> TM_RequestFilteredList { get; set; }
-        DbSet<TM_RequestListResult> TM_RequestList { get; set; }
         DbSet<GenerateOOBKeyResult> GenerateOOBKeys { get; set; }
         DbSet<TM_ResolveTicketResult> TM_ResolveTickets { get; set; }
 
@@ -67,56 +45,56 @@ namespace MileTra.Model.Raac
 
         protected override void OnModelCreating(ModelBuilder modelBuilder)
         {
-            modelBuilder.Query<AL_StatusResult>().HasNoKey();
-            modelBuilder.Query<AM_FormatPermissionDetailsResult>().HasNoKey();
-            modelBuilder.Query<AM_GetOOBKeyStatusResult>().HasNoKey();
-            modelBuilder.Query<AM_GetPermissionsResult>().HasNoKey();
-            modelBuilder.Query<AM_GetPermissionSetResult>().HasNoKey();
-            modelBuilder.Query<AM_GetRoleAttributesResult>().HasNoKey();
-            modelBuilder.Query<AM_GetUserByCredentialResult>().HasNoKey();
-            modelBuilder.Query<AM_GetUsersByRoleResult>().HasNoKey();
-            modelBuilder.Query<AM_InsertRoleResult>().HasNoKey();
-            modelBuilder.Query<AM_LookupKeyResult>().HasNoKey();
-            modelBuilder.Query<BO_GetRegisteredOrganizationsResult>().HasNoKey();
-            modelBuilder.Query<deprecate_AM_GetOrgsResult>().HasNoKey();
-            modelBuilder.Query<deprecate_AM_GetUserOrgListResult>().HasNoKey();
-            modelBuilder.Query<deprecate_BO_GetContactListResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetAttributesByRoleResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetECKeyByKeyResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetIDMRoleByProgramRoleResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetListofECKeysResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetListofECKeysByBenefactorResult>().HasNoKey();
-            modelBuilder.Query<deprecate_RBAC_GetRoleByProgramNullExpiryResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SetFOUserKeyResult>().HasNoKey();
-            modelBuilder.Query<deprecate_SetRaacRequestResult>().HasNoKey();
-            modelBuilder.Query<deprecate_TM_GetAccessDetailsResult>().HasNoKey();
-            modelBuilder.Query<deprecate_VerifyWriteAccessResult>().HasNoKey();
-            modelBuilder.Query<DuplicateHighestRankOnNewFacilityResult>().HasNoKey();
-            modelBuilder.Query<GetECServiceListResult>().HasNoKey();
-            modelBuilder.Query<GetEntityTreeResult>().HasNoKey();
-            modelBuilder.Query<GetEntityTree_testResult>().HasNoKey();
-            modelBuilder.Query<GetGrantableRolesResult>().HasNoKey();
-            modelBuilder.Query<GetIndividualByEmailResult>().HasNoKey();
-            modelBuilder.Query<GetOOBDetailsResult>().HasNoKey();
-            modelBuilder.Query<GetRoleSchemaResult>().HasNoKey();
-            modelBuilder.Query<GetUserApplicationsResult>().HasNoKey();
-            modelBuilder.Query<GetUserByIdResult>().HasNoKey();
-            modelBuilder.Query<ManageUserResult>().HasNoKey();
-            modelBuilder.Query<MM_GetHeaderMessagesResult>().HasNoKey();
-            modelBuilder.Query<MM_GetMessageResult>().HasNoKey();
-            modelBuilder.Query<MM_GetMessageCountResult>().HasNoKey();
-            modelBuilder.Query<MM_GetMessagesResult>().HasNoKey();
-            modelBuilder.Query<MM_GetQueueResult>().HasNoKey();
-            modelBuilder.Query<MM_GetServiceMessageResult>().HasNoKey();
-            modelBuilder.Query<RBAC_GetRolesResult>().HasNoKey();
-            modelBuilder.Query<SSA_GrantPermissionResult>().HasNoKey();
-            modelBuilder.Query<TM_AssignTicketsResult>().HasNoKey();
-            modelBuilder.Query<TM_BatchResolveTicketResult>().HasNoKey();
-            modelBuilder.Query<TM_GetTicketResult>().HasNoKey();
-            modelBuilder.Query<TM_RequestFilteredListResult>().HasNoKey();
-            modelBuilder.Query<TM_RequestListResult>().HasNoKey();
-            modelBuilder.Query<GenerateOOBKeyResult>().HasNoKey();
-            modelBuilder.Query<TM_ResolveTicketResult>().HasNoKey();
+            modelBuilder.Entity<AL_StatusResult>().HasNoKey();
+            modelBuilder.Entity<AM_FormatPermissionDetailsResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetOOBKeyStatusResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetPermissionsResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetPermissionSetResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetRoleAttributesResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetUserByCredentialResult>().HasNoKey();
+            modelBuilder.Entity<AM_GetUsersByRoleResult>().HasNoKey();
+            modelBuilder.Entity<AM_InsertRoleResult>().HasNoKey();
+            modelBuilder.Entity<AM_LookupKeyResult>().HasNoKey();
+            modelBuilder.Entity<BO_GetRegisteredOrganizationsResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_AM_GetOrgsResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_AM_GetUserOrgListResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_BO_GetContactListResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetAttributesByRoleResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetECKeyByKeyResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetIDMRoleByProgramRoleResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetListofECKeysResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetListofECKeysByBenefactorResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_RBAC_GetRoleByProgramNullExpiryResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SetFOUserKeyResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_SetRaacRequestResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_TM_GetAccessDetailsResult>().HasNoKey();
+            modelBuilder.Entity<deprecate_VerifyWriteAccessResult>().HasNoKey();
+            modelBuilder.Entity<DuplicateHighestRankOnNewFacilityResult>().HasNoKey();
+            modelBuilder.Entity<GetECServiceListResult>().HasNoKey();
+            modelBuilder.Entity<GetEntityTreeResult>().HasNoKey();
+            modelBuilder.Entity<GetEntityTree_testResult>().HasNoKey();
+            modelBuilder.Entity<GetGrantableRolesResult>().HasNoKey();
+            modelBuilder.Entity<GetIndividualByEmailResult>().HasNoKey();
+            modelBuilder.Entity<GetOOBDetailsResult>().HasNoKey();
+            modelBuilder.Entity<GetRoleSchemaResult>().HasNoKey();
+            modelBuilder.Entity<GetUserApplicationsResult>().HasNoKey();
+            modelBuilder.Entity<GetUserByIdResult>().HasNoKey();
+            modelBuilder.Entity<ManageUserResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetHeaderMessagesResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetMessageResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetMessageCountResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetMessagesResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetQueueResult>().HasNoKey();
+            modelBuilder.Entity<MM_GetServiceMessageResult>().HasNoKey();
+            modelBuilder.Entity<RBAC_GetRolesResult>().HasNoKey();
+            modelBuilder.Entity<SSA_GrantPermissionResult>().HasNoKey();
+            modelBuilder.Entity<TM_AssignTicketsResult>().HasNoKey();
+            modelBuilder.Entity<TM_BatchResolveTicketResult>().HasNoKey();
+            modelBuilder.Entity<TM_GetTicketResult>().HasNoKey();
+            modelBuilder.Entity<TM_RequestFilteredListResult>().HasNoKey();
+            modelBuilder.Entity<TM_RequestListResult>().HasNoKey();
+            modelBuilder.Entity<GenerateOOBKeyResult>().HasNoKey();
+            modelBuilder.Entity<TM_ResolveTicketResult>().HasNoKey();
             base.OnModelCreating(modelBuilder);
         }
     }

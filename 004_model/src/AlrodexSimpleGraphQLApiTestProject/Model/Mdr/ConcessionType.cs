@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

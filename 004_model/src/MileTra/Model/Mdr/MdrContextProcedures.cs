@@ -3,6 +3,7 @@ using System;
 using System.Data;
 using System.Threading;
 using System.Threading.Tasks;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {

@@ -2,6 +2,7 @@ using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using System;
 using System.Data;
+using MileTra.Model.EfCore.Mdr;
 
 namespace MileTra.Model.Mdr
 {
