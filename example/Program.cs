@@ -1,7 +1,6 @@
 // One short path through each part of the back end.
 using System.Runtime.Serialization;
 using System.Xml;
-using Microsoft.EntityFrameworkCore;
 using SEAS.Interfaces.DataContracts;
 using SEAS.Interfaces.Model;
 
@@ -18,12 +17,40 @@ Console.WriteLine("SEAS / SWIM back end example");
     Console.WriteLine();
 }
 
-// 004 MileTra.Model: an out-of-band key from the RAAC GenerateOOBKey procedure through RaacSpContext,
-// on the SQL Server stand-in (no server here), which answers with one key
+// MileTra.Model.EfCore (001+003): a RAAC stored procedure called through the SQL Server stand-in.
 {
-    var conn = new SqlServerStandIn.StandInConnection();
-    conn.Responder = call => { var t = new System.Data.DataTable(); t.Columns.Add("OutOfBandKey", typeof(Guid)); t.Rows.Add(Guid.NewGuid()); return t; };
-    using var raac = new MileTra.Model.Raac.RaacSpContext(new DbContextOptionsBuilder<MileTra.Model.Raac.RaacContext>().UseSqlServer(conn).Options);
+    var server = new SqlServerStandIn.StandInConnection();
+    server.Responder = call =>
+    {
+        var rows = new System.Data.DataTable();
+        rows.Columns.Add("UserDetails", typeof(string));
+        rows.Rows.Add($"<permissions account='{call["Account_Name"]}' application='{call["Access_Authorization_Key"]}'/>");
+        return rows;
+    };
+    server.OutputValues["returnValue"] = 0;
+    var options = Microsoft.EntityFrameworkCore.SqlServerDbContextOptionsExtensions.UseSqlServer(
+        new Microsoft.EntityFrameworkCore.DbContextOptionsBuilder<MileTra.Model.EfCore.EfCore.Raac.RaacContext>(), server).Options;
+    var returnValue = new MileTra.Model.EfCore.EfCore.Raac.OutputParameter<int>();
+    var permissions = await new MileTra.Model.EfCore.EfCore.Raac.RaacContextProcedures(new MileTra.Model.EfCore.EfCore.Raac.RaacContext(options))
+        .AM_GetPermissionsAsync("jdoe", "SEAS", returnValue);
+    Console.WriteLine($"RAAC {server.Calls[0].CommandText}");
+    Console.WriteLine($"  -> {permissions.Single().UserDetails}, returnValue {returnValue.Value}");
+}
+
+// MileTra.Model (004): an out-of-band key from the RAAC GenerateOOBKey procedure through RaacSpContext, on the stand-in.
+{
+    var server = new SqlServerStandIn.StandInConnection();
+    server.Responder = call =>
+    {
+        var rows = new System.Data.DataTable();
+        rows.Columns.Add("OutOfBandKey", typeof(Guid));
+        rows.Rows.Add(Guid.NewGuid());
+        return rows;
+    };
+    var options = Microsoft.EntityFrameworkCore.SqlServerDbContextOptionsExtensions.UseSqlServer(
+        new Microsoft.EntityFrameworkCore.DbContextOptionsBuilder<MileTra.Model.Raac.RaacContext>(), server).Options;
+    using var raac = new MileTra.Model.Raac.RaacSpContext(options);
     var keys = await raac.GenerateOOBKey("Mill Co", "example", 1, "ROLE_A");
-    Console.WriteLine($"{conn.Calls[0].CommandText} -> OutOfBandKey {keys.Single().OutOfBandKey}");
+    Console.WriteLine($"RAAC (004) {server.Calls[0].CommandText}");
+    Console.WriteLine($"  -> OutOfBandKey {keys.Single().OutOfBandKey}");
 }
