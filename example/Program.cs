@@ -3,6 +3,9 @@ using System.Runtime.Serialization;
 using System.Xml;
 using SEAS.Interfaces.DataContracts;
 using SEAS.Interfaces.Model;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+using MileTra.Model.EfCore.Mdr;
 
 Console.WriteLine("SEAS / SWIM back end example");
 
@@ -35,4 +38,19 @@ Console.WriteLine("SEAS / SWIM back end example");
         .AM_GetPermissionsAsync("jdoe", "SEAS", returnValue);
     Console.WriteLine($"RAAC {server.Calls[0].CommandText}");
     Console.WriteLine($"  -> {permissions.Single().UserDetails}, returnValue {returnValue.Value}");
+}
+
+// 003 MDR: a party with its telephone saved through MdrContext and read back (SQLite in memory standing in for SQL Server)
+{
+    var connection = new SqliteConnection("Data Source=:memory:");
+    connection.Open();
+    using var mdr = new MdrContext(new DbContextOptionsBuilder<MdrContext>().UseSqlite(connection).Options);
+    mdr.Database.EnsureCreated();
+    var party = new Party { PrtyTyp = new PartyType { EnNm = "Organisation" } };
+    party.Telephone.Add(new Telephone { LclNmbr = "555-0100", TlphnTyp = new TelephoneType { EnNm = "Business" } });
+    mdr.Party.Add(party);
+    mdr.SaveChanges();
+    mdr.ChangeTracker.Clear();
+    var telephone = mdr.Telephone.Include(t => t.Prty).Include(t => t.TlphnTyp).Single();
+    Console.WriteLine($"MDR party {telephone.Prty.PrtyId}: {telephone.TlphnTyp.EnNm} telephone {telephone.LclNmbr}");
 }
