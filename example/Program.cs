@@ -3,6 +3,9 @@ using System.Runtime.Serialization;
 using System.Xml;
 using SEAS.Interfaces.DataContracts;
 using SEAS.Interfaces.Model;
+using Microsoft.Data.Sqlite;
+using Microsoft.EntityFrameworkCore;
+using MileTra.Model.EfCore.Mdr;
 
 Console.WriteLine("SEAS / SWIM back end example");
 
@@ -37,20 +40,35 @@ Console.WriteLine("SEAS / SWIM back end example");
     Console.WriteLine($"  -> {permissions.Single().UserDetails}, returnValue {returnValue.Value}");
 }
 
-// MileTra.Model (004): an out-of-band key from the RAAC GenerateOOBKey procedure through RaacSpContext, on the stand-in.
+// 003 MDR: a party with its telephone saved through MdrContext and read back (SQLite in memory standing in for SQL Server)
+{
+    var connection = new SqliteConnection("Data Source=:memory:");
+    connection.Open();
+    using var mdr = new MdrContext(new DbContextOptionsBuilder<MdrContext>().UseSqlite(connection).Options);
+    mdr.Database.EnsureCreated();
+    var party = new Party { PrtyTyp = new PartyType { EnNm = "Organisation" } };
+    party.Telephone.Add(new Telephone { LclNmbr = "555-0100", TlphnTyp = new TelephoneType { EnNm = "Business" } });
+    mdr.Party.Add(party);
+    mdr.SaveChanges();
+    mdr.ChangeTracker.Clear();
+    var telephone = mdr.Telephone.Include(t => t.Prty).Include(t => t.TlphnTyp).Single();
+    Console.WriteLine($"MDR party {telephone.Prty.PrtyId}: {telephone.TlphnTyp.EnNm} telephone {telephone.LclNmbr}");
+}
+
+// MileTra.Model (004): an organisation search through MdrSpContext (SearchOrganization procedure), on the stand-in.
 {
     var server = new SqlServerStandIn.StandInConnection();
     server.Responder = call =>
     {
         var rows = new System.Data.DataTable();
-        rows.Columns.Add("OutOfBandKey", typeof(Guid));
-        rows.Rows.Add(Guid.NewGuid());
+        rows.Columns.Add("orgid", typeof(int));
+        foreach (var name in new[] { "businesslegalnameboth", "businesslegalnameen", "businesslegalnamefr", "Name", "Postalzip", "City", "BusinessNumber", "ProvEn", "ProvFr" })
+            rows.Columns.Add(name, typeof(string));
+        rows.Rows.Add(12, "Mill Co / Moulin Cie", "Mill Co", "Moulin Cie", "Mill Co", "K1A 0B1", "Ottawa", "123456789", "Ontario", "Ontario");
         return rows;
     };
-    var options = Microsoft.EntityFrameworkCore.SqlServerDbContextOptionsExtensions.UseSqlServer(
-        new Microsoft.EntityFrameworkCore.DbContextOptionsBuilder<MileTra.Model.Raac.RaacContext>(), server).Options;
-    using var raac = new MileTra.Model.Raac.RaacSpContext(options);
-    var keys = await raac.GenerateOOBKey("Mill Co", "example", 1, "ROLE_A");
-    Console.WriteLine($"RAAC (004) {server.Calls[0].CommandText}");
-    Console.WriteLine($"  -> OutOfBandKey {keys.Single().OutOfBandKey}");
+    using var mdr = new MileTra.Model.Mdr.MdrSpContext(new DbContextOptionsBuilder<MdrContext>().UseSqlServer(server).Options);
+    var org = (await mdr.SearchOrganizationAsync("Mill", null, null, "Ottawa", null)).Single();
+    Console.WriteLine($"MDR (004) {server.Calls[0].CommandText}");
+    Console.WriteLine($"  -> {org.orgid} {org.businesslegalnameen}, {org.City}");
 }
