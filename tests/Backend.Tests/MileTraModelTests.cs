@@ -1,15 +1,46 @@
 using Microsoft.EntityFrameworkCore;
 using MileTra.Model.Galtetro;
 using SqlServerStandIn;
+using EfMdr = MileTra.Model.EfCore.Mdr;
 using EfGaltetro = MileTra.Model.EfCore.Galtetro;
 using EfRaac = MileTra.Model.EfCore.EfCore.Raac;
+using Mdr = MileTra.Model.Mdr;
 using Raac = MileTra.Model.Raac;
 
 namespace Backend.Tests;
 
-// 004 MileTra.Model: its own RAAC context, the RAAC and Galtetro procedures on 003's contexts.
+// 004 MileTra.Model: the MDR procedures on 003's MdrContext, its own RAAC context, the RAAC and Galtetro procedures.
 public class MileTraModelTests
 {
+    [Fact] // J8: MdrSpContext (FromSqlRaw, ExecuteSqlRaw) and MdrContextProcedures (SqlQueryAsync, returnValue)
+    public async Task MdrProceduresSendTheirExecAndReturnTheirRows()
+    {
+        var conn = new StandInConnection
+        {
+            Responder = call => call.CommandText.Contains("SearchOrganization")
+                ? Db.Rows(("orgid", typeof(int)), ("businesslegalnameboth", typeof(string)), ("businesslegalnameen", typeof(string)), ("businesslegalnamefr", typeof(string)),
+                    ("Name", typeof(string)), ("Postalzip", typeof(string)), ("City", typeof(string)), ("BusinessNumber", typeof(string)), ("ProvEn", typeof(string)), ("ProvFr", typeof(string)),
+                    12, "Mill Co / Moulin Cie", "Mill Co", "Moulin Cie", "Mill Co", "K1A 0B1", "Ottawa", "123456789", "Ontario", "Ontario")
+                : call.CommandText.Contains("DeleteFacility") ? Db.Rows(("Code", typeof(int)), ("Message", typeof(string)), 0, "deleted") : 1,
+        };
+        conn.OutputValues["returnValue"] = 4;
+        var processId = Guid.NewGuid();
+        using var db = new Mdr.MdrSpContext(Db.StandIn<EfMdr.MdrContext>(conn));
+
+        var org = (await db.SearchOrganizationAsync("Mill", null, "K1A 0B1", "Ottawa", "Ontario")).Single();
+        db.SetFacility(processId, "clerk", 12, 34, "North Mill", 1, "N", 0);
+        var returnValue = new EfMdr.OutputParameter<int>();
+        var deleted = (await new Mdr.MdrContextProcedures(db).DeleteFacilityAsync(processId, "clerk", 12, 34, returnValue)).Single();
+
+        Assert.Equal((12, "Mill Co", "K1A 0B1"), (org.orgid, org.businesslegalnameen, org.Postalzip));
+        Assert.Equal(("EXEC [dbo].[SearchOrganization] @legalname, @businessnumber, @pa_postalzip, @pa_city, @pa_provName", "Mill", DBNull.Value),
+            (conn.Calls[0].CommandText, conn.Calls[0]["legalname"], conn.Calls[0]["businessnumber"]));
+        Assert.Equal("EXEC [dbo].[SetFacility] @ProcessID, @User_Id, @Prty_Id, @Physcl_Asst_Id, @Nm, @Ownrshp_Rltnshp_Typ_Id, @Portable, @SkipFacPermission", conn.Calls[1].CommandText);
+        Assert.Equal((processId, "North Mill", "N"), (conn.Calls[1]["ProcessID"], conn.Calls[1]["Nm"], conn.Calls[1]["Portable"]));
+        Assert.Equal((0, "deleted", 4), (deleted.Code, deleted.Message, returnValue.Value));
+        Assert.Equal(("EXEC @returnValue = [dbo].[DeleteFacility] @ProcessID, @User_Id, @Prty_Id, @Physcl_Asst_Id", 34), (conn.Calls[2].CommandText, conn.Calls[2]["Physcl_Asst_Id"]));
+    }
+
     [Fact] // J9: RaacContext entities, a Ticket among them, on SQLite
     public void RaacContextSavesAndReadsEntitiesAndTickets()
     {
