@@ -1,11 +1,14 @@
 // One short path through each part of the back end.
+using System.Data;
 using System.Runtime.Serialization;
 using System.Xml;
 using SEAS.Interfaces.DataContracts;
 using SEAS.Interfaces.Model;
 using Microsoft.Data.Sqlite;
 using Microsoft.EntityFrameworkCore;
+using MileTra.Model.EfCore.EfCore.Raac;
 using MileTra.Model.EfCore.Mdr;
+using SqlServerStandIn;
 
 Console.WriteLine("SEAS / SWIM back end example");
 
@@ -22,20 +25,18 @@ Console.WriteLine("SEAS / SWIM back end example");
 
 // MileTra.Model.EfCore (001+003): a RAAC stored procedure called through the SQL Server stand-in.
 {
-    var server = new SqlServerStandIn.StandInConnection();
+    var server = new StandInConnection();
     server.Responder = call =>
     {
-        var rows = new System.Data.DataTable();
+        var rows = new DataTable();
         rows.Columns.Add("UserDetails", typeof(string));
         rows.Rows.Add($"<permissions account='{call["Account_Name"]}' application='{call["Access_Authorization_Key"]}'/>");
         return rows;
     };
     server.OutputValues["returnValue"] = 0;
-    var options = Microsoft.EntityFrameworkCore.SqlServerDbContextOptionsExtensions.UseSqlServer(
-        new Microsoft.EntityFrameworkCore.DbContextOptionsBuilder<MileTra.Model.EfCore.EfCore.Raac.RaacContext>(), server).Options;
+    using var raac = new RaacContext(new DbContextOptionsBuilder<RaacContext>().UseSqlServer(server).Options);
     var returnValue = new MileTra.Model.EfCore.EfCore.Raac.OutputParameter<int>();
-    var permissions = await new MileTra.Model.EfCore.EfCore.Raac.RaacContextProcedures(new MileTra.Model.EfCore.EfCore.Raac.RaacContext(options))
-        .AM_GetPermissionsAsync("jdoe", "SEAS", returnValue);
+    var permissions = await new RaacContextProcedures(raac).AM_GetPermissionsAsync("jdoe", "SEAS", returnValue);
     Console.WriteLine($"RAAC {server.Calls[0].CommandText}");
     Console.WriteLine($"  -> {permissions.Single().UserDetails}, returnValue {returnValue.Value}");
 }
@@ -57,10 +58,10 @@ Console.WriteLine("SEAS / SWIM back end example");
 
 // MileTra.Model (004): an organisation search through MdrSpContext (SearchOrganization procedure), on the stand-in.
 {
-    var server = new SqlServerStandIn.StandInConnection();
+    var server = new StandInConnection();
     server.Responder = call =>
     {
-        var rows = new System.Data.DataTable();
+        var rows = new DataTable();
         rows.Columns.Add("orgid", typeof(int));
         foreach (var name in new[] { "businesslegalnameboth", "businesslegalnameen", "businesslegalnamefr", "Name", "Postalzip", "City", "BusinessNumber", "ProvEn", "ProvFr" })
             rows.Columns.Add(name, typeof(string));
