@@ -34,14 +34,16 @@ public class SeasInterfacesTests
         m.ContentFR.Value = "Bonjour";
         m.ValidUntil.Value = new DateTime(2030, 1, 2);
         var oob = new OutOfBandStatusDTO { OOBKey = "K-1", Created = new DateTime(2024, 5, 6) };
+        var status = new StatusDTO { Version = "1.0", EmailExchangeQuery = "OK" };
 
-        var (f2, m2, oob2) = (RoundTrip(f), RoundTrip(m), RoundTrip(oob));
+        var (f2, m2, oob2, status2) = (RoundTrip(f), RoundTrip(m), RoundTrip(oob), RoundTrip(status));
 
         Assert.Equal((Xml(f), Xml(m), Xml(oob)), (Xml(f2), Xml(m2), Xml(oob2)));
         Assert.True((bool)f2.IsPortable);
         Assert.Equal(("Mill", "Main", "12A", 44, "Canada", 45.5m), ((string)f2.Name, (string)f2.Physical.P_StreetName, (string)f2.Physical.P_PoBox, (int)f2.Mailing.M_PoBox, (string)f2.Mailing.M_CountryEn, (decimal)f2.Geographic.Latitude));
         Assert.Equal((3, "Bonjour", (DateTime?)new DateTime(2030, 1, 2)), ((int)m2.MessageId, (string)m2.ContentFR, (DateTime?)m2.ValidUntil));
         Assert.Equal(("K-1", new DateTime(2024, 5, 6)), (oob2.OOBKey, oob2.Created));
+        Assert.Equal(("1.0", "OK"), (status2.Version, status2.EmailExchangeQuery));
     }
 
     [Fact] // J2

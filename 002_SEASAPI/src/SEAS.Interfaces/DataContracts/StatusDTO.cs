@@ -17,6 +17,7 @@ namespace SEAS.Interfaces.DataContracts
       public string DNSLookup { get; set; }
       [DataMember(EmitDefaultValue = true)]
       public string Version { get; set; }
+      [DataMember(EmitDefaultValue = true)]
       public string EmailExchangeQuery { get; set; }
       [DataMember(EmitDefaultValue = true)]
       public string EmailExchangeDNSLookup { get; set; }
