@@ -87,6 +87,9 @@ public class MileTraModelTests
         var returnValue = new EfRaac.OutputParameter<int>();
         var reference = Guid.NewGuid();
         var resolved = await new Raac.RaacContextProcedures(db).TM_ResolveTicketAsync(null, reference, "ok", 2, "clerk", 7, null, returnValue);
+        conn.OutputValues["ImpliedRole"] = DBNull.Value;
+        string impliedRole = "stale";
+        sp.GetImpliedRoleCode("ROLE_A", ref impliedRole);
 
         Assert.Equal(key, keys.Single().OutOfBandKey);
         Assert.Equal("EXEC [dbo].[GenerateOOBKey] @Benefactor_Id_Name, @Details, @NumberOfKey, @RoleCode", conn.Calls[0].CommandText);
@@ -95,6 +98,7 @@ public class MileTraModelTests
         Assert.Equal(3, returnValue.Value);
         Assert.Equal("EXEC @returnValue = [dbo].[TM_ResolveTicket] @ProcessId, @Reference, @Comments, @Status, @DecisionBy, @DecisionById, @OOBKey", conn.Calls[1].CommandText);
         Assert.Equal((reference, 7, DBNull.Value), (conn.Calls[1]["Reference"], conn.Calls[1]["DecisionById"], conn.Calls[1]["OOBKey"]));
+        Assert.Null(impliedRole);
     }
 
     [Fact] // J10: a Galtetro procedure of 004 on 003's GaltetroContext

@@ -72,7 +72,7 @@ namespace MileTra.Model.Raac
                 var p_ImpliedRole = new Microsoft.Data.SqlClient.SqlParameter("@ImpliedRole", ImpliedRole ?? Convert.DBNull) { Direction = System.Data.ParameterDirection.Output, DbType = System.Data.DbType.String, Size = 50 };
                 var sqlQuery = $"EXEC [dbo].[GetImpliedRoleCode] @GrantedRole, @ImpliedRole OUTPUT";
                 Database.ExecuteSqlRaw(sqlQuery, p_GrantedRole, p_ImpliedRole);
-                ImpliedRole = (string)p_ImpliedRole.Value;
+                ImpliedRole = p_ImpliedRole.Value as string;
             }
             catch (Exception ex)
             {
