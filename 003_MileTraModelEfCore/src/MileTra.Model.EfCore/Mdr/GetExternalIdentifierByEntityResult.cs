@@ -1,6 +1,12 @@
+using System;
+
 namespace MileTra.Model.EfCore.Mdr
 {
-    public partial class GetExternalIdentifierByEntityResult
+    public class GetExternalIdentifierByEntityResult
     {
+        public DateTime EnumCalendarDate { get; set; }
+        public string Code { get; set; }
+        public string? CodeName { get; set; }
+        public string Definition { get; set; }
     }
 }
