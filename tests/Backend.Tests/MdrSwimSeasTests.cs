@@ -22,7 +22,7 @@ public class MdrSwimSeasTests
         return table;
     }
 
-    [Fact] // J3
+    [Fact]
     public void MdrEntitiesAreSavedAndReadBackWithTheirNavigations()
     {
         var options = Db.Sqlite<MdrContext>();
@@ -49,7 +49,7 @@ public class MdrSwimSeasTests
         }
     }
 
-    [Fact] // J4
+    [Fact]
     public async Task MdrProceduresRunThroughGetProcedures()
     {
         var conn = new StandInConnection();
@@ -77,7 +77,7 @@ public class MdrSwimSeasTests
         Assert.Equal(("facility 7 deleted", 2), ((string)conn.Calls[2]["Info"], (int)conn.Calls[2]["log"]));
     }
 
-    [Fact] // J6
+    [Fact]
     public async Task SwimSeasTelephonesAreReadThroughTheViewAndTheProceduresRun()
     {
         using (var db = new Swim.SwimSeasContext(Db.Sqlite<Swim.SwimSeasContext>()))

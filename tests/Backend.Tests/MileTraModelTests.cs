@@ -12,7 +12,7 @@ namespace Backend.Tests;
 // 004 MileTra.Model: the MDR procedures on 003's MdrContext, its own RAAC context, the RAAC and Galtetro procedures.
 public class MileTraModelTests
 {
-    [Fact] // J8: MdrSpContext (FromSqlRaw, ExecuteSqlRaw) and MdrContextProcedures (SqlQueryAsync, returnValue)
+    [Fact] // MdrSpContext (FromSqlRaw, ExecuteSqlRaw) and MdrContextProcedures (SqlQueryAsync, returnValue)
     public async Task MdrProceduresSendTheirExecAndReturnTheirRows()
     {
         var conn = new StandInConnection
@@ -41,7 +41,7 @@ public class MileTraModelTests
         Assert.Equal(("EXEC @returnValue = [dbo].[DeleteFacility] @ProcessID, @User_Id, @Prty_Id, @Physcl_Asst_Id", 34), (conn.Calls[2].CommandText, conn.Calls[2]["Physcl_Asst_Id"]));
     }
 
-    [Fact] // J9: RaacContext entities, a Ticket among them, on SQLite
+    [Fact] // RaacContext entities, a Ticket among them, on SQLite
     public void RaacContextSavesAndReadsEntitiesAndTickets()
     {
         var options = Db.Sqlite<Raac.RaacContext>();
@@ -67,7 +67,7 @@ public class MileTraModelTests
         }
     }
 
-    [Fact] // J9: RaacSpContext (FromSqlRaw) and RaacContextProcedures (SqlQueryAsync, returnValue)
+    [Fact] // RaacSpContext (FromSqlRaw) and RaacContextProcedures (SqlQueryAsync, returnValue)
     public async Task RaacProceduresSendTheirExecAndReturnTheirRows()
     {
         var key = Guid.NewGuid();
@@ -101,7 +101,7 @@ public class MileTraModelTests
         Assert.Null(impliedRole);
     }
 
-    [Fact] // J10: a Galtetro procedure of 004 on 003's GaltetroContext
+    [Fact] // a Galtetro procedure of 004 on 003's GaltetroContext
     public async Task GaltetroProcedureReturnsRowsAndReturnValue()
     {
         var conn = new StandInConnection

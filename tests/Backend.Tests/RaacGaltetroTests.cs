@@ -7,7 +7,7 @@ using GaltetroOut = MileTra.Model.EfCore.Galtetro.OutputParameter<int>;
 
 public class RaacGaltetroTests
 {
-    // J5: a role saved with its attributes comes back through the DbSets and navigations.
+    // a role saved with its attributes comes back through the DbSets and navigations.
     [Fact]
     public async Task RaacRoleWithAttributesRoundTrips()
     {
@@ -32,7 +32,7 @@ public class RaacGaltetroTests
         }
     }
 
-    // J5: RAAC procedures through the stand-in: result rows, a result type without columns, a Task<int> procedure.
+    // RAAC procedures through the stand-in: result rows, a result type without columns, a Task<int> procedure.
     [Fact]
     public async Task RaacProceduresSendTheirCallsAndReadTheAnswers()
     {
@@ -64,7 +64,7 @@ public class RaacGaltetroTests
         Assert.Equal(new object[] { "started", 2, processId }, new[] { "log", "severity", "processid" }.Select(n => conn.Calls[2][n]));
     }
 
-    // J7: an activity log row saved through GaltetroContext comes back; a Galtetro procedure reached through GetProcedures().
+    // an activity log row saved through GaltetroContext comes back; a Galtetro procedure reached through GetProcedures().
     [Fact]
     public async Task GaltetroActivityLogAndProcedure()
     {

@@ -20,7 +20,7 @@ public class SeasInterfacesTests
 
     static T RoundTrip<T>(T o) => Read<T>(Xml(o));
 
-    [Fact] // J1
+    [Fact]
     public void DataContractsCarryTheirValuesAcrossTheWire()
     {
         var f = new FacilityDTO { FacilityId = 7, Name = new SEASType<string>("Mill"), IsPortable = new SEASType<bool>(true) };
@@ -46,7 +46,7 @@ public class SeasInterfacesTests
         Assert.Equal(("1.0", "OK"), (status2.Version, status2.EmailExchangeQuery));
     }
 
-    [Fact] // J2
+    [Fact]
     public void EveryServiceContractLoadsAndGetsAClientChannel()
     {
         var contracts = typeof(FacilityDTO).Assembly.GetTypes().Where(t => t.IsDefined(typeof(ServiceContractAttribute), false)).ToList();
