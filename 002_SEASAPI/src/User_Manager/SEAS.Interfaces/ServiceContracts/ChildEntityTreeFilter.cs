@@ -8,6 +8,6 @@ namespace SEAS.Interfaces.ServiceContracts
 
         Facilities = 4,
 
-        Stacks = 4+8
+        Stacks = Facilities + 8
     }
 }
