@@ -98,13 +98,13 @@ public class MdrSwimSeasTests
         var conn = new StandInConnection { Responder = call => call.CommandText.Contains("[GetUserById]") ? RowOf<GetUserByIdResult>(("PrtyId", call["partyId"]), ("GivenName", "Ann")) : 0 };
         conn.OutputValues["ImpliedRole"] = "FAC_VIEW";
         conn.OutputValues["returnValue"] = 0;
-        using var sdb = new Swim.SwimSeasContext(Db.StandIn<Swim.SwimSeasContext>(conn));
+        using var standInDb = new Swim.SwimSeasContext(Db.StandIn<Swim.SwimSeasContext>(conn));
 
-        var user = (await sdb.GetProcedures().GetUserByIdAsync(5)).Single();
+        var user = (await standInDb.GetProcedures().GetUserByIdAsync(5)).Single();
         Assert.Equal((5, "Ann"), (user.PrtyId, user.GivenName));
 
         var implied = new Swim.OutputParameter<string>();
-        await sdb.GetProcedures().GetImpliedRoleCodeAsync("FAC_ADMIN", implied);
+        await standInDb.GetProcedures().GetImpliedRoleCodeAsync("FAC_ADMIN", implied);
         Assert.Equal("FAC_VIEW", implied.Value);
         Assert.Equal(("EXEC @returnValue = [dbo].[GetImpliedRoleCode] @GrantedRole, @ImpliedRole OUTPUT", "FAC_ADMIN"), (conn.Calls[1].CommandText, conn.Calls[1]["GrantedRole"]));
     }

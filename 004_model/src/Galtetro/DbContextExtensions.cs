@@ -18,11 +18,10 @@ namespace MileTra.Model.Galtetro
 
             if (typeof (T).GetProperties().Any())
             {
-                using (var dbType = new ContextForQueryType<T>(db.Database.GetDbConnection(), db.Database.CurrentTransaction))
+                using (var ctx = new ContextForQueryType<T>(db.Database.GetDbConnection(), db.Database.CurrentTransaction))
                 {
-                    dbType.Database.SetCommandTimeout(db.Database.GetCommandTimeout());
-                    var r = await dbType.Set<T>().FromSqlRaw(sql, parameters).ToArrayAsync(cancellationToken);
-                    return r;
+                    ctx.Database.SetCommandTimeout(db.Database.GetCommandTimeout());
+                    return await ctx.Set<T>().FromSqlRaw(sql, parameters).ToArrayAsync(cancellationToken);
                 }
             }
 

@@ -19,12 +19,12 @@ namespace MileTra.Model.EfCore.EfCore.Raac
 
             if (typeof(T) .GetProperties().Any())
             {
-                using var _ = new ContextForQueryType<T>(
+                using var ctx = new ContextForQueryType<T>(
                     db.Database.GetDbConnection(), db.Database.CurrentTransaction);
 
-                _.Database.SetCommandTimeout(db.Database.GetCommandTimeout());
+                ctx.Database.SetCommandTimeout(db.Database.GetCommandTimeout());
 
-                return await _.Set<T>() .FromSqlRaw(sql, parameters) .ToArrayAsync(cancellationToken);
+                return await ctx.Set<T>() .FromSqlRaw(sql, parameters) .ToArrayAsync(cancellationToken);
             }
 
             await db.Database.ExecuteSqlRawAsync(sql, parameters, cancellationToken);

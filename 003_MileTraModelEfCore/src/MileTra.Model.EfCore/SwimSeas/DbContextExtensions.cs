@@ -10,8 +10,7 @@ namespace MileTra.Model.EfCore.SwimSeas
     {
         public static async Task<List<T>> SqlQueryAsync<T>(this DbContext db, string sql, object[] parameters = null, CancellationToken cancellationToken = default) where T : class
         {
-            var _ = await Mdr.DbContextExtensions.SqlQueryAsync<T>(db, sql, parameters, cancellationToken);
-            return _?.ToList();
+            return (await Mdr.DbContextExtensions.SqlQueryAsync<T>(db, sql, parameters, cancellationToken))?.ToList();
         }
     }
 }
