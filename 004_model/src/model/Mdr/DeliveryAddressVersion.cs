@@ -5,7 +5,6 @@ namespace MileTra.Model.Mdr
 {
     public class DeliveryAddressVersion
     {
-        [Key]
         public int LctnAddrssId { get; set; }
         public string InstlltnQlfrNm { get; set; }
         public string InstlltnArNm { get; set; }
@@ -19,6 +18,7 @@ namespace MileTra.Model.Mdr
         public DateTime EffctvDt { get; set; }
         public DateTime MdfdDttm { get; set; }
         public string MdfdUsrId { get; set; }
+        [Key]
         public int DlvryAddrssVrsnId { get; set; }
         public int? BgNmbr { get; set; }
 
