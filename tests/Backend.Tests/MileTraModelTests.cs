@@ -21,7 +21,9 @@ public class MileTraModelTests
                 ? Db.Rows(("orgid", typeof(int)), ("businesslegalnameboth", typeof(string)), ("businesslegalnameen", typeof(string)), ("businesslegalnamefr", typeof(string)),
                     ("Name", typeof(string)), ("Postalzip", typeof(string)), ("City", typeof(string)), ("BusinessNumber", typeof(string)), ("ProvEn", typeof(string)), ("ProvFr", typeof(string)),
                     12, "Mill Co / Moulin Cie", "Mill Co", "Moulin Cie", "Mill Co", "K1A 0B1", "Ottawa", "123456789", "Ontario", "Ontario")
-                : call.CommandText.Contains("DeleteFacility") ? Db.Rows(("Code", typeof(int)), ("Message", typeof(string)), 0, "deleted") : 1,
+                : call.CommandText.Contains("DeleteFacility") ? Db.Rows(("Code", typeof(int)), ("Message", typeof(string)), 0, "deleted")
+                : call.CommandText.Contains("GetExternalIdentifierByEntity") ? Db.Rows(("EnumCalendarDate", typeof(DateTime)), ("Code", typeof(string)), ("CodeName", typeof(string)),
+                    ("Definition", typeof(string)), new DateTime(2024, 1, 2), "NPRI", "NPRI ID", "National Pollutant Release Inventory") : 1,
         };
         conn.OutputValues["returnValue"] = 4;
         var processId = Guid.NewGuid();
@@ -31,6 +33,7 @@ public class MileTraModelTests
         db.SetFacility(processId, "clerk", 12, 34, "North Mill", 1, "N", 0);
         var returnValue = new EfMdr.OutputParameter<int>();
         var deleted = (await new Mdr.MdrContextProcedures(db).DeleteFacilityAsync(processId, "clerk", 12, 34, returnValue)).Single();
+        var identifier = db.GetExternalIdentifierByEntity(34, "Facility", "NPRI").Single();
 
         Assert.Equal((12, "Mill Co", "K1A 0B1"), (org.orgid, org.businesslegalnameen, org.Postalzip));
         Assert.Equal(("EXEC [dbo].[SearchOrganization] @legalname, @businessnumber, @pa_postalzip, @pa_city, @pa_provName", "Mill", DBNull.Value),
@@ -39,6 +42,7 @@ public class MileTraModelTests
         Assert.Equal((processId, "North Mill", "N"), (conn.Calls[1]["ProcessID"], conn.Calls[1]["Nm"], conn.Calls[1]["Portable"]));
         Assert.Equal((0, "deleted", 4), (deleted.Code, deleted.Message, returnValue.Value));
         Assert.Equal(("EXEC @returnValue = [dbo].[DeleteFacility] @ProcessID, @User_Id, @Prty_Id, @Physcl_Asst_Id", 34), (conn.Calls[2].CommandText, conn.Calls[2]["Physcl_Asst_Id"]));
+        Assert.Equal(("NPRI", "NPRI ID"), (identifier.Code, identifier.CodeName));
     }
 
     [Fact] // RaacContext entities, a Ticket among them, on SQLite

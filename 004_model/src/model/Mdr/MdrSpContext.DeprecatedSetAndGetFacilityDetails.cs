@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Collections.Generic;
+using System.Linq;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.Data.SqlClient;
 using System.Threading.Tasks;
@@ -255,7 +256,7 @@ namespace MileTra.Model.Mdr
             }
         }
 
-        public void GetExternalIdentifierByEntity(int? EntityId, string EntityType, string Code)
+        public List<GetExternalIdentifierByEntityResult> GetExternalIdentifierByEntity(int? EntityId, string EntityType, string Code)
         {
             try
             {
@@ -272,7 +273,7 @@ namespace MileTra.Model.Mdr
                 p_Code.DbType = System.Data.DbType.String;
                 p_Code.Size = 25;
                 string sqlQuery = "EXEC [dbo].[GetExternalIdentifierByEntity] @EntityId, @EntityType, @Code";
-                Database.ExecuteSqlRaw(sqlQuery, p_EntityId, p_EntityType, p_Code);
+                return Database.SqlQueryRaw<GetExternalIdentifierByEntityResult>(sqlQuery, p_EntityId, p_EntityType, p_Code).ToList();
             }
             catch (Exception ex)
             {
